@@ -1,0 +1,7 @@
+using VALMELIN.Lib.Models.AnimalTracing;
+
+namespace VALMELIN.Views {
+  public interface IViewAnimalHistory : IViewDialog {
+    void UpdateView(CattleHistoryResult cattleHistoryResult);
+  }
+}

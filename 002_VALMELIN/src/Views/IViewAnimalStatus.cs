@@ -1,0 +1,6 @@
+using VALMELIN.Lib.Models.AnimalTracing;
+namespace VALMELIN.Views {
+  public interface IViewAnimalStatus : IViewDialog {
+    void UpdateView(CattleStateDataV2 cattleStateData);
+  }
+}

@@ -1,0 +1,5 @@
+namespace VALMELIN.Views {
+  public interface IViewDialog {
+    void ShowMessage(string title, string message);
+  }
+}

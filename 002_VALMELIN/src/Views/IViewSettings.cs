@@ -1,0 +1,5 @@
+namespace VALMELIN.Views {
+  public interface IViewSettings : IViewDialog {
+    void UpdateView();
+  }
+}
