@@ -1067,5 +1067,131 @@ namespace VALMELIN.Lib.Models.AnimalTracing {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CattleBirthData", Namespace="http://www.admin.ch/xmlns/Services/evd/Livestock/AnimalTracing/1")]
+    public class CattleBirthData {
+    }
+    
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="IntArray", Namespace="http://www.admin.ch/xmlns/Services/evd/Livestock/AnimalTracing/1", ItemName="IntItem")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class IntArray : System.Collections.Generic.List<int> {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ProcessingResult", Namespace="http://www.admin.ch/xmlns/Services/evd/Livestock/AnimalTracing/1")]
+    public class ProcessingResult {
+        
+        private int CodeField;
+        
+        private string DescriptionField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int Code {
+            get {
+                return this.CodeField;
+            }
+            set {
+                this.CodeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                this.DescriptionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CattleStayData", Namespace="http://www.admin.ch/xmlns/Services/evd/Livestock/AnimalTracing/1")]
+    public class CattleStayData {
+        
+        private System.Nullable<System.DateTime> ArrivalDateField;
+        
+        private System.Nullable<int> ArrivalNotificationTypeField;
+        
+        private int VALMELINNumberStayField;
+        
+        private System.Nullable<System.DateTime> LeavingDateField;
+        
+        private System.Nullable<int> LeavingNotificationTypeField;
+        
+        private string StayAddressField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Nullable<System.DateTime> ArrivalDate {
+            get {
+                return this.ArrivalDateField;
+            }
+            set {
+                this.ArrivalDateField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public System.Nullable<int> ArrivalNotificationType {
+            get {
+                return this.ArrivalNotificationTypeField;
+            }
+            set {
+                this.ArrivalNotificationTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public int VALMELINNumberStay {
+            get {
+                return this.VALMELINNumberStayField;
+            }
+            set {
+                this.VALMELINNumberStayField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public System.Nullable<System.DateTime> LeavingDate {
+            get {
+                return this.LeavingDateField;
+            }
+            set {
+                this.LeavingDateField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public System.Nullable<int> LeavingNotificationType {
+            get {
+                return this.LeavingNotificationTypeField;
+            }
+            set {
+                this.LeavingNotificationTypeField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public string StayAddress {
+            get {
+                return this.StayAddressField;
+            }
+            set {
+                this.StayAddressField = value;
+            }
+        }
+    }
+    
+    [System.Runtime.Serialization.CollectionDataContractAttribute(Name="CattleStayDataArray", Namespace="http://www.admin.ch/xmlns/Services/evd/Livestock/AnimalTracing/1", ItemName="CattleStayDataItem")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class CattleStayDataArray : System.Collections.Generic.List<CattleStayData> {
+    }
 }
 #pragma warning restore 1591

@@ -153,7 +153,7 @@ namespace VALMELIN.Fragments
 
         private string GetCompleteIdentifier(string countryCode, string barCode)
         {
-            return string.Format("{0}{1}", GetCountryNumberByCode(countryCode), barCode);
+            return string.Format("{0:000}{1}", GetCountryNumberByCode(countryCode), barCode);
         }
 
         private int GetCountryNumberByCode(string code)

@@ -1,0 +1,7 @@
+namespace VALMELIN.Lib.WebServices
+{
+    public enum WorkingFocusType
+    {
+        SHOW_WORKING_STAY
+    }
+}
