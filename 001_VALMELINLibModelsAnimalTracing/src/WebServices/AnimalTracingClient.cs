@@ -1,0 +1,26 @@
+using System.ServiceModel;
+using VALMELIN.Lib.Models.AnimalTracing;
+
+namespace VALMELIN.Lib.WebServices
+{
+    /// <summary>
+    /// SOAP client of the animal tracing web service (basic HTTP binding)
+    /// </summary>
+    public class AnimalTracingClient : ClientBase<IAnimalTracingService>, IAnimalTracingService
+    {
+        public AnimalTracingClient(string endpointAddress)
+            : base(new BasicHttpBinding(), new EndpointAddress(endpointAddress))
+        {
+        }
+
+        public ProcessingResult CheckUserLogin(string username, string password)
+        {
+            return Channel.CheckUserLogin(username, password);
+        }
+
+        public CattleHistoryResult GetCattleHistory(string username, string password, string earTagNumber)
+        {
+            return Channel.GetCattleHistory(username, password, earTagNumber);
+        }
+    }
+}
