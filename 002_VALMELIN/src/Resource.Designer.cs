@@ -347,22 +347,30 @@ namespace VALMELIN
 			public const int edittext_focused = 2130837629;
 			public const int edittext_normal = 2130837630;
 			public const int edittext_states = 2130837631;
+			public const int ic_about = 2130837658;
 			public const int ic_action_list = 2130837632;
 			public const int ic_action_more = 2130837633;
 			public const int ic_action_notification = 2130837634;
 			public const int ic_action_search = 2130837635;
+			public const int ic_action_settings = 2130837659;
+			public const int ic_help = 2130837656;
 			public const int ic_ListItem = 2130837636;
 			public const int ic_More_About = 2130837637;
 			public const int ic_More_Help = 2130837638;
 			public const int ic_More_Settings = 2130837639;
 			public const int ic_More_Terms = 2130837640;
 			public const int ic_navigation_next_item = 2130837641;
+			public const int ic_settings = 2130837655;
+			public const int ic_terms = 2130837657;
 			public const int Icon = 2130837642;
 			public const int imagebutton_states = 2130837643;
 			public const int launcher_icon = 2130837644;
 			public const int lens = 2130837645;
 			public const int logo = 2130837646;
+			public const int my_officer_container = 2130837660;
+			public const int orange = 2130837662;
 			public const int Splash = 2130837647;
+			public const int transparent = 2130837661;
 			public const int valmelin_old_theme_btn_default_disabled_focused_holo_light = 2130837648;
 			public const int valmelin_old_theme_btn_default_disabled_holo_light = 2130837649;
 			public const int valmelin_old_theme_btn_default_focused_holo_light = 2130837650;
@@ -384,12 +392,23 @@ namespace VALMELIN
 		public class Id
 		{
 			public const int ButtonSave = 2131296398;
+			public const int buttonSaveSettings = 2131296421;
 			public const int ButtonScan = 2131296394;
 			public const int ButtonShowHistory = 2131296389;
+			public const int buttonShowHistory = 2131296427;
 			public const int EditTextCountryCode = 2131296392;
+			public const int editTextCountryCode = 2131296428;
+			public const int editTextEarTagWarning = 2131296429;
 			public const int EditTextIdentifier = 2131296393;
+			public const int editTextIdentifier = 2131296430;
 			public const int EditTextPassword = 2131296397;
+			public const int editTextPassword = 2131296420;
 			public const int EditTextUsername = 2131296396;
+			public const int editTextUsername = 2131296419;
+			public const int fragmentAnimalStatus = 2131296422;
+			public const int genericDetailFragmentContainer = 2131296408;
+			public const int genericFragmentContainer = 2131296407;
+			public const int imageButtonBarcodeScanner = 2131296431;
 			public const int LabelAboutApp = 2131296379;
 			public const int LabelArrivalDate = 2131296370;
 			public const int LabelArrivalNotificationType = 2131296371;
@@ -401,6 +420,9 @@ namespace VALMELIN
 			public const int LabelName = 2131296375;
 			public const int LabelRemainingRequestsMainView = 2131296386;
 			public const int LabelVALMELINNumberStay = 2131296372;
+			public const int listViewCattleStays = 2131296418;
+			public const int mainPager = 2131296409;
+			public const int parentFilterContainer = 2131296424;
 			public const int SearchFragmentContainer1 = 2131296388;
 			public const int abs__action_bar = 2131296296;
 			public const int abs__action_bar_container = 2131296295;
@@ -475,12 +497,21 @@ namespace VALMELIN
 			public const int retryAnimalList = 2131296355;
 			public const int return_scan_result = 2131296269;
 			public const int rowTierId = 2131296319;
+			public const int searchFragmentSearchAnimal = 2131296423;
 			public const int showCustom = 2131296276;
 			public const int showHome = 2131296277;
 			public const int showTitle = 2131296278;
 			public const int simpleListItem = 2131296399;
 			public const int smartCowTableRow = 2131296401;
+			public const int swissGeneticLinkFragment = 2131296410;
 			public const int tabMode = 2131296273;
+			public const int textViewArrivalDate = 2131296411;
+			public const int textViewArrivalNotificationType = 2131296412;
+			public const int textViewLeavingDate = 2131296414;
+			public const int textViewLeavingNotificationType = 2131296415;
+			public const int textViewName = 2131296416;
+			public const int textViewRemainingRequests = 2131296426;
+			public const int textViewVALMELINNumberStay = 2131296413;
 			public const int tvAge = 2131296331;
 			public const int tvAllYearHusbandry = 2131296343;
 			public const int tvAnimalID = 2131296353;
@@ -532,7 +563,10 @@ namespace VALMELIN
 			public const int tvVALMELINNumberOrigin = 2131296363;
 			public const int tvVALMELINNumberStay = 2131296367;
 			public const int useLogo = 2131296279;
+			public const int viewLogo = 2131296425;
+			public const int viewPager = 2131296417;
 			public const int webView = 2131296402;
+			public const int webViewMoreTerms = 2131296432;
 			public const int wrap_content = 2131296270;
 			
 			static Id()
@@ -582,6 +616,8 @@ namespace VALMELIN
 			public const int abs__search_dropdown_item_icons_2line = 2130903058;
 			public const int abs__search_view = 2130903059;
 			public const int abs__simple_dropdown_hint = 2130903060;
+			public const int activity_generic_container = 2130903086;
+			public const int activity_main = 2130903087;
 			public const int ActivityMain = 2130903061;
 			public const int AnimalDetailsRow = 2130903062;
 			public const int AnimalHistory = 2130903063;
@@ -591,6 +627,17 @@ namespace VALMELIN
 			public const int AnimalStatus = 2130903067;
 			public const int AnimalStay = 2130903068;
 			public const int AnimalStayItem = 2130903069;
+			public const int fragment_animal_history = 2130903088;
+			public const int fragment_animal_history_cattle_stay_item = 2130903089;
+			public const int fragment_animal_status = 2130903090;
+			public const int fragment_more = 2130903091;
+			public const int fragment_more_about = 2130903092;
+			public const int fragment_more_help = 2130903093;
+			public const int fragment_more_settings = 2130903094;
+			public const int fragment_more_terms = 2130903095;
+			public const int fragment_search = 2130903096;
+			public const int fragment_search_animal = 2130903097;
+			public const int fragment_swiss_genetic_link = 2130903098;
 			public const int FragmentActivityBase = 2130903070;
 			public const int Info = 2130903071;
 			public const int More = 2130903072;
@@ -647,6 +694,7 @@ namespace VALMELIN
 			public const int AnimalStatusType50 = 2131361810;
 			public const int AnimalStatusType60 = 2131361811;
 			public const int AnimalStatusType70 = 2131361812;
+			public const int animalTracingServiceUrl = 2131363175;
 			public const int ApplicationName = 2131362948;
 			public const int BirthProcess1 = 2131361818;
 			public const int BirthProcess2 = 2131361819;
@@ -1722,6 +1770,7 @@ namespace VALMELIN
 			public const int CattleStayState64 = 2131362878;
 			public const int CattleStayState68 = 2131362879;
 			public const int CattleStayState8 = 2131362870;
+			public const int earTagCorrect = 2131363171;
 			public const int EstrusCategory10 = 2131362892;
 			public const int EstrusCategory20 = 2131362893;
 			public const int EstrusCategory30 = 2131362894;
@@ -1736,9 +1785,18 @@ namespace VALMELIN
 			public const int LeavingReason3 = 2131362900;
 			public const int LeavingReason4 = 2131362901;
 			public const int LeavingReason5 = 2131362902;
+			public const int notALNISMessage = 2131363172;
 			public const int NotificationType10 = 2131362903;
 			public const int NotificationType20 = 2131362904;
 			public const int NotificationType30 = 2131362905;
+			public const int prefix_about = 2131363163;
+			public const int prefix_animalHistory = 2131363164;
+			public const int prefix_help = 2131363161;
+			public const int prefix_registerToRetrieve = 2131363168;
+			public const int prefix_remainingQuotaString = 2131363169;
+			public const int prefix_retrieving_history = 2131363170;
+			public const int prefix_settings = 2131363160;
+			public const int prefix_terms = 2131363162;
 			public const int ProcessingResultCode1 = 2131362906;
 			public const int ProcessingResultCode10 = 2131362915;
 			public const int ProcessingResultCode12 = 2131362916;
@@ -1953,6 +2011,10 @@ namespace VALMELIN
 			public const int preferences_reverse_image_title = 2131362961;
 			public const int preferences_vibrate_title = 2131362962;
 			public const int result_text = 2131362963;
+			public const int swissGeneticsUrl = 2131363173;
+			public const int syncData = 2131363167;
+			public const int tab_title_search = 2131363165;
+			public const int tab_title_settings = 2131363166;
 			public const int titleAbout = 2131362987;
 			public const int titleAboutHead = 2131362999;
 			public const int titleActionCalendar = 2131363101;
@@ -2002,6 +2064,7 @@ namespace VALMELIN
 			public const int valInvalidOriginAnimalHusbandryBarcode = 2131363093;
 			public const int valInvalidOriginAnimalHusbandryCountryCode = 2131363091;
 			public const int valInvalidOriginAnimalHusbandryIdentifier = 2131363092;
+			public const int websiteRelativeUrlFormat = 2131363174;
 			
 			static String()
 			{

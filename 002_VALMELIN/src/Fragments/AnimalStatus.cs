@@ -1,0 +1,34 @@
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using VALMELIN.Helpers;
+using VALMELIN.Lib.Models.AnimalTracing;
+
+namespace VALMELIN.Fragments
+{
+    /// <summary>
+    /// The state of an animal, shown as child of the Search tab
+    /// </summary>
+    public class AnimalStatus : Android.Support.V4.App.Fragment
+    {
+        private readonly CattleStateDataV2 cattleStateData;
+
+        public AnimalStatus(CattleStateDataV2 cattleStateData)
+        {
+            this.cattleStateData = cattleStateData;
+        }
+
+        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            View rootView1 = inflater.Inflate(Resource.Layout.fragment_animal_status, container, false);
+
+            rootView1.FindViewById<TextView>(Resource.Id.tvEarTagNumber).Text = cattleStateData.EarTagNumber;
+            rootView1.FindViewById<TextView>(Resource.Id.tvName).Text = cattleStateData.Name;
+            rootView1.FindViewById<TextView>(Resource.Id.tvBvdState).Text = cattleStateData.BvdState;
+            rootView1.FindViewById<TextView>(Resource.Id.tvCattleHistoryState).Text = cattleStateData.CattleHistoryState.ToString();
+            rootView1.FindViewById<TextView>(Resource.Id.tvBirthDate).Text = CattleDetailInterpreter.GetDateString(cattleStateData.CattleBirthDate);
+
+            return rootView1;
+        }
+    }
+}

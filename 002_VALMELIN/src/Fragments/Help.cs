@@ -1,0 +1,20 @@
+using Android.OS;
+using Android.Views;
+using Android.Webkit;
+
+namespace VALMELIN.Fragments
+{
+    public class Help : Android.Support.V4.App.Fragment
+    {
+        public static string Tag = "Help";
+
+        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            View rootView1 = inflater.Inflate(Resource.Layout.fragment_more_help, container, false);
+
+            rootView1.FindViewById<WebView>(Resource.Id.webView).LoadUrl(Activity.GetString(Resource.String.urlHelp));
+
+            return rootView1;
+        }
+    }
+}
