@@ -291,10 +291,17 @@ namespace Android.Host
             return new[] { view }.Concat(children.SelectMany(ShownViews));
         }
 
+        /// <summary>The text field to type into, focused</summary>
         private EditText Field(string idName)
         {
             var field = Shown(idName) as EditText ?? throw new InvalidOperationException(idName + " is no text field");
-            field.RequestFocus();
+
+            // A person taps into a field that has no focus after its text
+            if (Top.CurrentFocus != field)
+            {
+                field.RequestFocus();
+                field.SetSelection(field.Length());
+            }
             return field;
         }
 

@@ -3,6 +3,7 @@
 // device's commands from standard input, one a line.
 using System;
 using System.IO;
+using System.Linq;
 using Android.Host;
 using VALMELIN.Stubs.AnimalTracingService;
 
@@ -21,9 +22,10 @@ namespace VALMELIN.Stubs.Launcher
             var service = AnimalTracingServiceHost.Create(new[] { "--urls", endpoint.GetLeftPart(UriPartial.Authority) });
             service.StartAsync().Wait();
 
-            device.Start();
-            Console.WriteLine("VALMELIN runs. Commands: screen, type ID TEXT, erase ID N, tap ID, tab N, show TEXT, ok, back, up, offline, online, quit");
+            Console.WriteLine("The device is ready; VALMELIN starts at the first command other than offline, online or show.");
+            Console.WriteLine("Commands: screen, type ID TEXT, erase ID N, tap ID, tab N, show TEXT, ok, back, up, offline, online, quit");
 
+            bool started = false;
             string command;
             while ((command = Console.ReadLine()) != null && command.Trim() != "quit")
             {
@@ -38,6 +40,11 @@ namespace VALMELIN.Stubs.Launcher
 
                 try
                 {
+                    if (!started && !new[] { "offline", "online", "show" }.Contains(command.Trim().Split(' ')[0]))
+                    {
+                        device.Start();
+                        started = true;
+                    }
                     var shown = device.Execute(command);
                     if (shown != null)
                     {
