@@ -46,6 +46,13 @@ namespace VALMELIN.Tests
             return Do("ok", "tab 1", "tap buttonSettings", "type editTextUsername " + username, "type editTextPassword " + password, "tap buttonSaveSettings");
         }
 
+        /// <summary>A login saved earlier, as the settings screen saves it</summary>
+        public void SaveLogin(string username, string password)
+        {
+            var settings = new Lib.Models.Settings.Settings { Username = username, Password = password };
+            ((VALMELINApplication)Device.Application).DataRepository.SaveSettings(settings);
+        }
+
         public void Dispose()
         {
             service?.StopAsync().Wait();

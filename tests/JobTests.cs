@@ -136,8 +136,7 @@ namespace VALMELIN.Tests
         public void HistoryWithTheServiceDownShowsTheNetworkError()
         {
             using var app = new AppOnDevice(withService: false);
-            var settings = new Lib.Models.Settings.Settings { Username = "bauer", Password = "alpweide" };
-            ((VALMELINApplication)app.Device.Application).DataRepository.SaveSettings(settings);
+            app.SaveLogin("bauer", "alpweide");
 
             var screen = app.Do("ok", "type editTextCountryCode CH", "type editTextIdentifier 120123456781", "tap buttonShowHistory");
             Assert.Contains("dialog: Animal history / The animal tracing service can't be reached. Please try again later. [OK]", screen);
@@ -174,8 +173,7 @@ namespace VALMELIN.Tests
         public void AnimalStatusShowsAsChildOfTheSearchTabAndBackReturnsToTheForm()
         {
             using var app = new AppOnDevice(withService: false);
-            var settings = new Lib.Models.Settings.Settings { Username = "bauer", Password = "alpweide" };
-            ((VALMELINApplication)app.Device.Application).DataRepository.SaveSettings(settings);
+            app.SaveLogin("bauer", "alpweide");
             app.Do("ok", "type editTextCountryCode CH", "type editTextIdentifier 120123456781", "tap buttonShowHistory", "ok");
 
             var search = (Search)((FragmentActivity)app.Device.Top).SupportFragmentManager.FindFragmentByTag("android:switcher:" + Resource.Id.mainPager + ":0");

@@ -121,7 +121,6 @@ namespace Android.Content.PM
 {
     public enum ScreenOrientation
     {
-        Unspecified = -1,
         Portrait = 1
     }
 
@@ -271,13 +270,11 @@ namespace Android.App
     [AttributeUsage(AttributeTargets.Class)]
     public class ApplicationAttribute : Attribute
     {
-        public string Label { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
     public class ActivityAttribute : Attribute
     {
-        public string Label { get; set; }
         public string Theme { get; set; }
         public string Icon { get; set; }
         public bool MainLauncher { get; set; }

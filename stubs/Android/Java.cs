@@ -1,7 +1,5 @@
 // Stand-in for the Android host: Java.Lang, Java.IO, Android.Runtime, Android.OS, Android.Net and the
 // namespaces that VALMELIN imports without using anything from them.
-using System;
-using System.Reflection;
 using Android.Host;
 
 namespace Java.Lang

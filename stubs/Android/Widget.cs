@@ -169,13 +169,6 @@ namespace Android.Widget
         }
     }
 
-    public class ScrollView : FrameLayout
-    {
-        public ScrollView(Context context) : base(context)
-        {
-        }
-    }
-
     public interface IListAdapter
     {
         int Count { get; }
