@@ -8,8 +8,6 @@ namespace VALMELIN.Fragments
 {
     public class More : Android.Support.V4.App.Fragment
     {
-        public static string Tag = "More";
-
         // Intent extras read by SettingsActivity and MoreSettings
         public static string ScreenType = "ScreenType";
         public static string TabSource = "TabSource";
