@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.ServiceModel;
 using VALMELIN.Lib.Models.AnimalTracing;
 using VALMELIN.Lib.Validation;
+using VALMELIN.Lib.WebServices;
 using Xunit;
 
 namespace VALMELIN.Tests
@@ -57,6 +59,15 @@ namespace VALMELIN.Tests
                 new CattleLivestockDataV2 { Name = "Old", BirthDate = new DateTime(2015, 3, 1) },
                 null);
             Assert.Equal(new[] { "null", "Unknown", "Old", "Young" }, result);
+        }
+
+        [Fact]
+        public void ClientTakesASecureAddressAndFailsOnlyAsAnUnreachableService()
+        {
+            var client = new AnimalTracingClient("https://127.0.0.1:1/AnimalTracingService.svc");
+
+            Assert.ThrowsAny<CommunicationException>(() => client.CheckUserLogin("bauer", "alpweide"));
+            client.Abort();
         }
     }
 }

@@ -1,15 +1,17 @@
+using System;
 using System.ServiceModel;
 using VALMELIN.Lib.Models.AnimalTracing;
 
 namespace VALMELIN.Lib.WebServices
 {
     /// <summary>
-    /// SOAP client of the animal tracing web service (basic HTTP binding)
+    /// SOAP client of the animal tracing web service (basic HTTP binding, with transport security for an https address)
     /// </summary>
     public class AnimalTracingClient : ClientBase<IAnimalTracingService>, IAnimalTracingService
     {
         public AnimalTracingClient(string endpointAddress)
-            : base(new BasicHttpBinding(), new EndpointAddress(endpointAddress))
+            : base(new BasicHttpBinding(endpointAddress.StartsWith("https:", StringComparison.OrdinalIgnoreCase)
+                ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None), new EndpointAddress(endpointAddress))
         {
         }
 
