@@ -1,3 +1,4 @@
+using System;
 using Android.Support.V4.App;
 using VALMELIN.Fragments;
 using VALMELIN.Lib.Models.AnimalTracing;
@@ -108,6 +109,11 @@ namespace VALMELIN.Tests
             Assert.Contains("textViewArrivalNotificationType TextView \"Arrival\"", screen);
             Assert.Contains("textViewLeavingNotificationType TextView \"Departure\"", screen);
 
+            // Recreated by the system, as after a configuration change, it shows the same answer
+            var historyActivity = (FragmentActivity)app.Device.Top;
+            app.Device.Run(() => historyActivity.SupportFragmentManager.BeginTransaction().Replace(Resource.Id.genericFragmentContainer, (Fragment)Activator.CreateInstance(typeof(AnimalHistory)), AnimalHistory.Tag).Commit());
+            Assert.Contains("textViewName TextView \"Alp Chüeboden\"", app.Do());
+
             screen = app.Do("back");
             Assert.StartsWith("== MainActivity", screen);
             Assert.Contains("textViewRemainingRequests TextView \"Remaining requests today: 9\" bg=orange", screen);
@@ -189,6 +195,11 @@ namespace VALMELIN.Tests
             Assert.StartsWith("== MainActivity", screen);
             Assert.Contains("parentFilterContainer", screen);
             Assert.DoesNotContain("tvName", screen);
+            Assert.IsType<SearchAnimal>(search.ChildFragmentManager.FindFragmentByTag("SearchFragment"));
+
+            // Recreated by the system it has no state: its view shows with empty fields
+            app.Device.Run(() => search.ChildFragmentManager.BeginTransaction().Replace(Resource.Id.fragmentAnimalStatus, (Fragment)Activator.CreateInstance(typeof(AnimalStatus))).AddToBackStack(null).Commit());
+            Assert.Contains("tvName TextView \"\"", app.Do());
         }
     }
 }

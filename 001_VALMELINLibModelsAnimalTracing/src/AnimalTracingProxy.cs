@@ -828,23 +828,6 @@ namespace VALMELIN.Lib.Models.AnimalTracing {
                 return 1; //x bigger
             }
             
-            string xname = x.Name;
-            string yname = y.Name;
-            
-            if (xname == null)
-            {
-                if (yname == null)
-                {
-                    return 0; //indifferent
-                }
-                return -1; //x smaller
-            }
-            
-            if (yname == null)
-            {
-                return 1; //x bigger
-            }
-            
             //now get birthdays and compare them
             DateTime xbd = DateTime.MinValue;
             DateTime ybd = DateTime.MinValue;

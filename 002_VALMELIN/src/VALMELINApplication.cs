@@ -115,6 +115,11 @@ namespace VALMELIN
                         client.Abort();
                         view.ShowMessage(GetString(errorTitle), GetString(Resource.String.msgNetworkError));
                     }
+                    catch
+                    {
+                        client.Abort();
+                        throw;
+                    }
                 });
         }
 

@@ -13,7 +13,14 @@ namespace VALMELIN.Fragments
     {
         public static string Tag = "AnimalHistory";
 
-        private readonly CattleHistoryResult cattleHistoryResult;
+        private CattleHistoryResult cattleHistoryResult;
+
+        /// <summary>
+        /// As the system recreates it: it shows the app's last history answer
+        /// </summary>
+        public AnimalHistory()
+        {
+        }
 
         public AnimalHistory(CattleHistoryResult cattleHistoryResult)
         {
@@ -22,6 +29,15 @@ namespace VALMELIN.Fragments
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
+            cattleHistoryResult = cattleHistoryResult ?? ((VALMELINApplication)Activity.Application).CattleHistoryResult;
+
+            if (cattleHistoryResult == null)
+            {
+                // The process was restored without the answer: back to the search
+                Activity.Finish();
+                return null;
+            }
+
             View rootView1 = inflater.Inflate(Resource.Layout.fragment_animal_history, container, false);
 
             rootView1.FindViewById<TextView>(Resource.Id.tvEarTagNumber).Text = cattleHistoryResult.EarTagNumber;

@@ -13,6 +13,13 @@ namespace VALMELIN.Fragments
     {
         private readonly CattleStateDataV2 cattleStateData;
 
+        /// <summary>
+        /// As the system recreates it: the state is not kept, its fields stay empty
+        /// </summary>
+        public AnimalStatus()
+        {
+        }
+
         public AnimalStatus(CattleStateDataV2 cattleStateData)
         {
             this.cattleStateData = cattleStateData;
@@ -21,6 +28,11 @@ namespace VALMELIN.Fragments
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
             View rootView1 = inflater.Inflate(Resource.Layout.fragment_animal_status, container, false);
+
+            if (cattleStateData == null)
+            {
+                return rootView1;
+            }
 
             rootView1.FindViewById<TextView>(Resource.Id.tvEarTagNumber).Text = cattleStateData.EarTagNumber;
             rootView1.FindViewById<TextView>(Resource.Id.tvName).Text = cattleStateData.Name;

@@ -49,7 +49,7 @@ namespace VALMELIN.Fragments
 
             searchAnimal = new SearchAnimal();
 
-            FragmentManager.BeginTransaction().Replace(Resource.Id.searchFragmentSearchAnimal, searchAnimal, "SearchFragment").Commit();
+            ChildFragmentManager.BeginTransaction().Replace(Resource.Id.searchFragmentSearchAnimal, searchAnimal, "SearchFragment").Commit();
 
             // Delegate to Fragment OnClickListener
             parentFragment = this.View.FindViewById(Resource.Id.parentFilterContainer);

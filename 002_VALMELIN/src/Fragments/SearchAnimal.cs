@@ -291,7 +291,7 @@ namespace VALMELIN.Fragments
         public void OnCompletion(Android.Media.MediaPlayer mp)
         {
             // Release MediaPlayer
-            mediaPlayer.Release();
+            mp.Release();
         }
 
         #endregion
