@@ -38,12 +38,12 @@ namespace VALMELIN.Fragments
                 return null;
             }
 
-            View rootView1 = inflater.Inflate(Resource.Layout.fragment_animal_history, container, false);
+            View rootView = inflater.Inflate(Resource.Layout.fragment_animal_history, container, false);
 
-            rootView1.FindViewById<TextView>(Resource.Id.tvEarTagNumber).Text = cattleHistoryResult.EarTagNumber;
-            rootView1.FindViewById<ListView>(Resource.Id.listViewCattleStays).Adapter = new AnimalHistoryAdapter(Activity, cattleHistoryResult.CattleStays);
+            rootView.FindViewById<TextView>(Resource.Id.tvEarTagNumber).Text = cattleHistoryResult.EarTagNumber;
+            rootView.FindViewById<ListView>(Resource.Id.listViewCattleStays).Adapter = new AnimalHistoryAdapter(Activity, cattleHistoryResult.CattleStays);
 
-            return rootView1;
+            return rootView;
         }
     }
 }

@@ -27,20 +27,20 @@ namespace VALMELIN.Fragments
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            View rootView1 = inflater.Inflate(Resource.Layout.fragment_animal_status, container, false);
+            View rootView = inflater.Inflate(Resource.Layout.fragment_animal_status, container, false);
 
             if (cattleStateData == null)
             {
-                return rootView1;
+                return rootView;
             }
 
-            rootView1.FindViewById<TextView>(Resource.Id.tvEarTagNumber).Text = cattleStateData.EarTagNumber;
-            rootView1.FindViewById<TextView>(Resource.Id.tvName).Text = cattleStateData.Name;
-            rootView1.FindViewById<TextView>(Resource.Id.tvBvdState).Text = cattleStateData.BvdState;
-            rootView1.FindViewById<TextView>(Resource.Id.tvCattleHistoryState).Text = cattleStateData.CattleHistoryState.ToString();
-            rootView1.FindViewById<TextView>(Resource.Id.tvBirthDate).Text = CattleDetailInterpreter.GetDateString(cattleStateData.CattleBirthDate);
+            rootView.FindViewById<TextView>(Resource.Id.tvEarTagNumber).Text = cattleStateData.EarTagNumber;
+            rootView.FindViewById<TextView>(Resource.Id.tvName).Text = cattleStateData.Name;
+            rootView.FindViewById<TextView>(Resource.Id.tvBvdState).Text = cattleStateData.BvdState;
+            rootView.FindViewById<TextView>(Resource.Id.tvCattleHistoryState).Text = cattleStateData.CattleHistoryState.ToString();
+            rootView.FindViewById<TextView>(Resource.Id.tvBirthDate).Text = CattleDetailInterpreter.GetDateString(cattleStateData.CattleBirthDate);
 
-            return rootView1;
+            return rootView;
         }
     }
 }

@@ -10,11 +10,11 @@ namespace VALMELIN.Fragments
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            View rootView1 = inflater.Inflate(Resource.Layout.fragment_more_help, container, false);
+            View rootView = inflater.Inflate(Resource.Layout.fragment_more_help, container, false);
 
-            rootView1.FindViewById<WebView>(Resource.Id.webView).LoadUrl(Activity.GetString(Resource.String.urlHelp));
+            rootView.FindViewById<WebView>(Resource.Id.webView).LoadUrl(Activity.GetString(Resource.String.urlHelp));
 
-            return rootView1;
+            return rootView;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace VALMELIN.Fragments
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            View rootView1 = inflater.Inflate(Resource.Layout.fragment_more, container, false);
+            View rootView = inflater.Inflate(Resource.Layout.fragment_more, container, false);
 
             // Buttons in the order of the screen types of SettingsActivity
             var buttonIds = new[] { Resource.Id.buttonSettings, Resource.Id.buttonHelp, Resource.Id.buttonTerms, Resource.Id.buttonAbout };
@@ -22,10 +22,10 @@ namespace VALMELIN.Fragments
             for (int i = 0; i < buttonIds.Length; i++)
             {
                 int screenType = i;
-                rootView1.FindViewById<Button>(buttonIds[i]).Click += (sender, args) => ShowScreen(screenType);
+                rootView.FindViewById<Button>(buttonIds[i]).Click += (sender, args) => ShowScreen(screenType);
             }
 
-            return rootView1;
+            return rootView;
         }
 
         #region Private Methods

@@ -25,16 +25,16 @@ namespace VALMELIN.Fragments
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            View rootView1 = inflater.Inflate(Resource.Layout.fragment_more_settings, container, false);
+            View rootView = inflater.Inflate(Resource.Layout.fragment_more_settings, container, false);
 
-            rootView1.SetOnTouchListener(this);
+            rootView.SetOnTouchListener(this);
 
             //Edit text
-            editTextUsername = rootView1.FindViewById<EditText>(Resource.Id.editTextUsername);
-            editTextPassword = rootView1.FindViewById<EditText>(Resource.Id.editTextPassword);
+            editTextUsername = rootView.FindViewById<EditText>(Resource.Id.editTextUsername);
+            editTextPassword = rootView.FindViewById<EditText>(Resource.Id.editTextPassword);
 
             // Button
-            buttonSave = rootView1.FindViewById<Button>(Resource.Id.buttonSaveSettings);
+            buttonSave = rootView.FindViewById<Button>(Resource.Id.buttonSaveSettings);
 
             buttonSave.Click += (sender, args) =>
                 {
@@ -53,7 +53,7 @@ namespace VALMELIN.Fragments
                 };
 
             UpdateFormView();
-            return rootView1;
+            return rootView;
         }
         
         #region Private Methods

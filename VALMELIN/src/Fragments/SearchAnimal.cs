@@ -37,14 +37,14 @@ namespace VALMELIN.Fragments
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            View rootView1 = inflater.Inflate(Resource.Layout.fragment_search_animal, container, false);
+            View rootView = inflater.Inflate(Resource.Layout.fragment_search_animal, container, false);
 
-            rootView1.SetOnTouchListener(this);
+            rootView.SetOnTouchListener(this);
 
             // EditText
-            editTextCountryCode = rootView1.FindViewById<EditText>(Resource.Id.editTextCountryCode);
-            editTextEarTagWarning = rootView1.FindViewById<TextView>(Resource.Id.editTextEarTagWarning);
-            editTextIdentifier = rootView1.FindViewById<EditText>(Resource.Id.editTextIdentifier);
+            editTextCountryCode = rootView.FindViewById<EditText>(Resource.Id.editTextCountryCode);
+            editTextEarTagWarning = rootView.FindViewById<TextView>(Resource.Id.editTextEarTagWarning);
+            editTextIdentifier = rootView.FindViewById<EditText>(Resource.Id.editTextIdentifier);
 
             editTextCountryCode.TextChanged += EditTextCountryCode_TextChanged;
 
@@ -53,7 +53,7 @@ namespace VALMELIN.Fragments
             ClearAndResetWarning();
 
             //ImageButtons
-            ImageButton imageButtonScanner = rootView1.FindViewById<ImageButton>(Resource.Id.imageButtonBarcodeScanner);
+            ImageButton imageButtonScanner = rootView.FindViewById<ImageButton>(Resource.Id.imageButtonBarcodeScanner);
 
             imageButtonScanner.Click += async(object sender, EventArgs e) =>
             {
@@ -78,7 +78,7 @@ namespace VALMELIN.Fragments
                 }
             };
 
-            return rootView1;
+            return rootView;
         }
 
         public override void OnViewCreated(View view, Bundle savedInstanceState)

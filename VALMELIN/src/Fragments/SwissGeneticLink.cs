@@ -13,15 +13,15 @@ namespace VALMELIN.Fragments
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            View rootView1 = inflater.Inflate(Resource.Layout.fragment_swiss_genetic_link, container, false);
+            View rootView = inflater.Inflate(Resource.Layout.fragment_swiss_genetic_link, container, false);
 
-            rootView1.FindViewById(Resource.Id.linkToStore).Click += (sender, args) =>
+            rootView.FindViewById(Resource.Id.linkToStore).Click += (sender, args) =>
                 {
                     var uri = Android.Net.Uri.Parse(Activity.GetString(Resource.String.swissGeneticsUrl));
                     Activity.StartActivity(new Intent(Intent.ActionView, uri));
                 };
 
-            return rootView1;
+            return rootView;
         }
     }
 }

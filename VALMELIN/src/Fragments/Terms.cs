@@ -15,13 +15,13 @@ namespace VALMELIN.Fragments
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
         {
-            View rootView1 = inflater.Inflate(Resource.Layout.fragment_more_terms, container, false);
+            View rootView = inflater.Inflate(Resource.Layout.fragment_more_terms, container, false);
 
-            var webView = rootView1.FindViewById<WebView>(Resource.Id.webViewMoreTerms);
+            var webView = rootView.FindViewById<WebView>(Resource.Id.webViewMoreTerms);
             webView.SetBackgroundColor(Color.ParseColor("#00000000"));
             webView.LoadUrl(Activity.GetString(Resource.String.websiteRelativeUrlFormat));
 
-            return rootView1;
+            return rootView;
         }
 	}
 }
