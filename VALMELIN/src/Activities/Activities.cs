@@ -52,7 +52,7 @@ namespace VALMELIN.Activities
         {
             switch (item.ItemId)
             {
-                case (int) Android.Resource.Id.Home:
+                case Android.Resource.Id.Home:
                     OnBackPressed ();
                     return true;
 
@@ -176,7 +176,7 @@ namespace VALMELIN.Activities
         {
             switch (item.ItemId)
             {
-                case (int) Android.Resource.Id.Home:
+                case Android.Resource.Id.Home:
                     OnBackPressed ();
                     return true;
             };
